@@ -76,7 +76,7 @@ namespace DraviTec
             var utilitytoolbotdashvariant = utilitytoolbot.variants[utilitytoolbot.GetVariantIndex("ToolbotBodyToolbotDash")];
             var specialtoolbot = toolbotskills.special.skillFamily;
             // The Toolbot swap special is looked up here but not appended to any list below.
-            var specialtoolbotsilencevariant = specialtoolbot.variants[specialtoolbot.GetVariantIndex("ToolbotBodySwap")];
+            var specialtoolbotswapvariant = specialtoolbot.variants[specialtoolbot.GetVariantIndex("ToolbotBodySwap")];
             
             // Engineer Table
             var engineer = BodyCatalog.FindBodyPrefab("EngiBody");
@@ -114,7 +114,7 @@ namespace DraviTec
             var primarymercenary = mercenaryskills.primary.skillFamily;
             var primarymercenaryswordvariant = primarymercenary.variants[primarymercenary.GetVariantIndex("MercBodyGroundLight")];
             var secondarymercenary = mercenaryskills.secondary.skillFamily;
-            var secondarymercenaryevisvariant = secondarymercenary.variants[secondarymercenary.GetVariantIndex("MercBodyWhirlwind")];
+            var secondarymercenarywhirlwindvariant = secondarymercenary.variants[secondarymercenary.GetVariantIndex("MercBodyWhirlwind")];
             var secondarymercenaryuppervariant = secondarymercenary.variants[secondarymercenary.GetVariantIndex("MercBodyUppercut")];
             var utilitymercenary = mercenaryskills.utility.skillFamily;
             var utilitymercenarydashvariant = utilitymercenary.variants[utilitymercenary.GetVariantIndex("MercBodyDash")];
