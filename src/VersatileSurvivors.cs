@@ -41,7 +41,7 @@ namespace DraviTec
             var utilitycommandorollvariant = utilitycommando.variants[utilitycommando.GetVariantIndex("CommandoBodyRoll")];
             var utilitycommandoslidevariant = utilitycommando.variants[utilitycommando.GetVariantIndex("CommandoSlide")];
             var specialcommando = commandoskills.special.skillFamily;
-            var specialcommandograndvariant = specialcommando.variants[specialcommando.GetVariantIndex("ThrowGrenade")];
+            var specialcommandogrenadevariant = specialcommando.variants[specialcommando.GetVariantIndex("ThrowGrenade")];
             var specialcommandobarragevariant = specialcommando.variants[specialcommando.GetVariantIndex("CommandoBodyBarrage")];
             
             // Huntress Table
@@ -59,7 +59,7 @@ namespace DraviTec
             var utilityhuntressblinkvariant = utilityhuntress.variants[utilityhuntress.GetVariantIndex("HuntressBodyBlink")];
             var utilityhuntressminiblinkvariant = utilityhuntress.variants[utilityhuntress.GetVariantIndex("HuntressBodyMiniBlink")];
             var specialhuntress = huntressskills.special.skillFamily;
-            var specialhuntressarrownrainvariant = specialhuntress.variants[specialhuntress.GetVariantIndex("HuntressBodyArrowRain")];
+            var specialhuntressarrowrainvariant = specialhuntress.variants[specialhuntress.GetVariantIndex("HuntressBodyArrowRain")];
             var specialhuntresssnipevariant = specialhuntress.variants[specialhuntress.GetVariantIndex("AimArrowSnipe")];
             
             // Toolbot Table
@@ -214,7 +214,7 @@ namespace DraviTec
             // flamethrower, both Merc specials and the Treebot flower.
             int specialcommandovariants = specialcommando.variants.Length;
             Array.Resize(ref specialcommando.variants, specialcommandovariants + 8);
-            specialcommando.variants[specialcommandovariants + 0] = specialhuntressarrownrainvariant;
+            specialcommando.variants[specialcommandovariants + 0] = specialhuntressarrowrainvariant;
             specialcommando.variants[specialcommandovariants + 1] = specialhuntresssnipevariant;
             specialcommando.variants[specialcommandovariants + 2] = specialengineerturretvariant;
             specialcommando.variants[specialcommandovariants + 3] = specialengineerwalkervariant;
@@ -266,7 +266,7 @@ namespace DraviTec
             // special list does get it.
             Array.Resize(ref specialhuntress.variants, specialhuntressvariants + 7);
             specialhuntress.variants[specialhuntressvariants + 0] = specialcommandobarragevariant;
-            specialhuntress.variants[specialhuntressvariants + 1] = specialcommandograndvariant;
+            specialhuntress.variants[specialhuntressvariants + 1] = specialcommandogrenadevariant;
             specialhuntress.variants[specialhuntressvariants + 2] = specialengineerturretvariant;
             specialhuntress.variants[specialhuntressvariants + 3] = specialengineerwalkervariant;
             specialhuntress.variants[specialhuntressvariants + 4] = specialmercenaryevisvariant;
@@ -310,8 +310,8 @@ namespace DraviTec
             int specialtoolbotvariants = specialtoolbot.variants.Length;
             Array.Resize(ref specialtoolbot.variants, specialtoolbotvariants + 9);
             specialtoolbot.variants[specialtoolbotvariants + 0] = specialcommandobarragevariant;
-            specialtoolbot.variants[specialtoolbotvariants + 1] = specialcommandograndvariant;
-            specialtoolbot.variants[specialtoolbotvariants + 2] = specialhuntressarrownrainvariant;
+            specialtoolbot.variants[specialtoolbotvariants + 1] = specialcommandogrenadevariant;
+            specialtoolbot.variants[specialtoolbotvariants + 2] = specialhuntressarrowrainvariant;
             specialtoolbot.variants[specialtoolbotvariants + 3] = specialhuntresssnipevariant;
             specialtoolbot.variants[specialtoolbotvariants + 4] = specialengineerturretvariant;
             specialtoolbot.variants[specialtoolbotvariants + 5] = specialengineerwalkervariant;
@@ -358,8 +358,8 @@ namespace DraviTec
             int specialengineervariants = specialengineer.variants.Length;
             Array.Resize(ref specialengineer.variants, specialengineervariants + 8);
             specialengineer.variants[specialengineervariants + 0] = specialcommandobarragevariant;
-            specialengineer.variants[specialengineervariants + 1] = specialcommandograndvariant;
-            specialengineer.variants[specialengineervariants + 2] = specialhuntressarrownrainvariant;
+            specialengineer.variants[specialengineervariants + 1] = specialcommandogrenadevariant;
+            specialengineer.variants[specialengineervariants + 2] = specialhuntressarrowrainvariant;
             specialengineer.variants[specialengineervariants + 3] = specialhuntresssnipevariant;
             specialengineer.variants[specialengineervariants + 4] = specialmageflamevariant;
             specialengineer.variants[specialengineervariants + 5] = specialmercenaryevisvariant;
@@ -403,8 +403,8 @@ namespace DraviTec
             int specialmagevariants = specialmage.variants.Length;
             Array.Resize(ref specialmage.variants, specialmagevariants + 9);
             specialmage.variants[specialmagevariants + 0] = specialcommandobarragevariant;
-            specialmage.variants[specialmagevariants + 1] = specialcommandograndvariant;
-            specialmage.variants[specialmagevariants + 2] = specialhuntressarrownrainvariant;
+            specialmage.variants[specialmagevariants + 1] = specialcommandogrenadevariant;
+            specialmage.variants[specialmagevariants + 2] = specialhuntressarrowrainvariant;
             specialmage.variants[specialmagevariants + 3] = specialhuntresssnipevariant;
             specialmage.variants[specialmagevariants + 4] = specialengineerturretvariant;
             specialmage.variants[specialmagevariants + 5] = specialengineerwalkervariant;
@@ -454,8 +454,8 @@ namespace DraviTec
             int specialmercenaryvariants = specialmercenary.variants.Length;
             Array.Resize(ref specialmercenary.variants, specialmercenaryvariants + 7);
             specialmercenary.variants[specialmercenaryvariants + 0] = specialcommandobarragevariant;
-            specialmercenary.variants[specialmercenaryvariants + 1] = specialcommandograndvariant;
-            specialmercenary.variants[specialmercenaryvariants + 2] = specialhuntressarrownrainvariant;
+            specialmercenary.variants[specialmercenaryvariants + 1] = specialcommandogrenadevariant;
+            specialmercenary.variants[specialmercenaryvariants + 2] = specialhuntressarrowrainvariant;
             specialmercenary.variants[specialmercenaryvariants + 3] = specialhuntresssnipevariant;
             specialmercenary.variants[specialmercenaryvariants + 4] = specialengineerturretvariant;
             specialmercenary.variants[specialmercenaryvariants + 5] = specialengineerwalkervariant;
@@ -498,8 +498,8 @@ namespace DraviTec
             int specialtreebotvariants = specialtreebot.variants.Length;
             Array.Resize(ref specialtreebot.variants, specialtreebotvariants + 8);
             specialtreebot.variants[specialtreebotvariants + 0] = specialcommandobarragevariant;
-            specialtreebot.variants[specialtreebotvariants + 1] = specialcommandograndvariant;
-            specialtreebot.variants[specialtreebotvariants + 2] = specialhuntressarrownrainvariant;
+            specialtreebot.variants[specialtreebotvariants + 1] = specialcommandogrenadevariant;
+            specialtreebot.variants[specialtreebotvariants + 2] = specialhuntressarrowrainvariant;
             specialtreebot.variants[specialtreebotvariants + 3] = specialhuntresssnipevariant;
             specialtreebot.variants[specialtreebotvariants + 4] = specialengineerturretvariant;
             specialtreebot.variants[specialtreebotvariants + 5] = specialengineerwalkervariant;
@@ -548,8 +548,8 @@ namespace DraviTec
             int specialloadervariants = specialloader.variants.Length;
             Array.Resize(ref specialloader.variants, specialloadervariants + 10);
             specialloader.variants[specialloadervariants + 0] = specialcommandobarragevariant;
-            specialloader.variants[specialloadervariants + 1] = specialcommandograndvariant;
-            specialloader.variants[specialloadervariants + 2] = specialhuntressarrownrainvariant;
+            specialloader.variants[specialloadervariants + 1] = specialcommandogrenadevariant;
+            specialloader.variants[specialloadervariants + 2] = specialhuntressarrowrainvariant;
             specialloader.variants[specialloadervariants + 3] = specialhuntresssnipevariant;
             specialloader.variants[specialloadervariants + 4] = specialengineerturretvariant;
             specialloader.variants[specialloadervariants + 5] = specialengineerwalkervariant;
@@ -599,8 +599,8 @@ namespace DraviTec
             int specialcrocovariants = specialcroco.variants.Length;
             Array.Resize(ref specialcroco.variants, specialcrocovariants + 9);
             specialcroco.variants[specialcrocovariants + 0] = specialcommandobarragevariant;
-            specialcroco.variants[specialcrocovariants + 1] = specialcommandograndvariant;
-            specialcroco.variants[specialcrocovariants + 2] = specialhuntressarrownrainvariant;
+            specialcroco.variants[specialcrocovariants + 1] = specialcommandogrenadevariant;
+            specialcroco.variants[specialcrocovariants + 2] = specialhuntressarrowrainvariant;
             specialcroco.variants[specialcrocovariants + 3] = specialhuntresssnipevariant;
             specialcroco.variants[specialcrocovariants + 4] = specialengineerturretvariant;
             specialcroco.variants[specialcrocovariants + 5] = specialengineerwalkervariant;
