@@ -134,7 +134,7 @@ namespace DraviTec
             var utilitytreebotboomvariant = utilitytreebot.variants[utilitytreebot.GetVariantIndex("TreebotBodySonicBoom")];
             var utilitytreebotplantvariant = utilitytreebot.variants[utilitytreebot.GetVariantIndex("TreebotBodyPlantSonicBoom")];
             var specialtreebot = treebotskills.special.skillFamily;
-            var specialtreebotfruitvariant = specialtreebot.variants[specialtreebot.GetVariantIndex("TreebotBodyFireFlower2")];
+            var specialtreebotflowervariant = specialtreebot.variants[specialtreebot.GetVariantIndex("TreebotBodyFireFlower2")];
             
             // Loader Table
             var loader = BodyCatalog.FindBodyPrefab("LoaderBody");
@@ -164,7 +164,7 @@ namespace DraviTec
             var utilitycrocoleapvariant = utilitycroco.variants[utilitycroco.GetVariantIndex("CrocoLeap")];
             var utilitycrocochainableleapvariant = utilitycroco.variants[utilitycroco.GetVariantIndex("CrocoChainableLeap")];
             var specialcroco = crocoskills.special.skillFamily;
-            var specialcrocodmgvariant = specialcroco.variants[specialcroco.GetVariantIndex("CrocoDisease")];
+            var specialcrocodiseasevariant = specialcroco.variants[specialcroco.GetVariantIndex("CrocoDisease")];
 
             // Nothing is appended until every lookup above has finished. Each borrowed ability is
             // therefore taken from its owner's list before any list has been extended, and a name
@@ -221,7 +221,7 @@ namespace DraviTec
             specialcommando.variants[specialcommandovariants + 4] = specialmageflamevariant;
             specialcommando.variants[specialcommandovariants + 5] = specialmercenaryevisvariant;
             specialcommando.variants[specialcommandovariants + 6] = specialmercenaryevisprojvariant;
-            specialcommando.variants[specialcommandovariants + 7] = specialtreebotfruitvariant;
+            specialcommando.variants[specialcommandovariants + 7] = specialtreebotflowervariant;
             
             // Huntress primaries take the Commando pistol and all seven primaries that Commando
             // got. That makes 8 added, where Commando got 7.
@@ -271,7 +271,7 @@ namespace DraviTec
             specialhuntress.variants[specialhuntressvariants + 3] = specialengineerwalkervariant;
             specialhuntress.variants[specialhuntressvariants + 4] = specialmercenaryevisvariant;
             specialhuntress.variants[specialhuntressvariants + 5] = specialmercenaryevisprojvariant;
-            specialhuntress.variants[specialhuntressvariants + 6] = specialtreebotfruitvariant;
+            specialhuntress.variants[specialhuntressvariants + 6] = specialtreebotflowervariant;
 
             // Toolbot primaries skip the three Toolbot primaries the other characters borrow,
             // because they are already in this family. Only 5 are added.
@@ -317,7 +317,7 @@ namespace DraviTec
             specialtoolbot.variants[specialtoolbotvariants + 5] = specialengineerwalkervariant;
             specialtoolbot.variants[specialtoolbotvariants + 6] = specialmercenaryevisvariant;
             specialtoolbot.variants[specialtoolbotvariants + 7] = specialmercenaryevisprojvariant;
-            specialtoolbot.variants[specialtoolbotvariants + 8] = specialtreebotfruitvariant;
+            specialtoolbot.variants[specialtoolbotvariants + 8] = specialtreebotflowervariant;
             
             // The Engineer grenade is left out, since it is this character's own. That gives 7
             // added primaries.
@@ -364,7 +364,7 @@ namespace DraviTec
             specialengineer.variants[specialengineervariants + 4] = specialmageflamevariant;
             specialengineer.variants[specialengineervariants + 5] = specialmercenaryevisvariant;
             specialengineer.variants[specialengineervariants + 6] = specialmercenaryevisprojvariant;
-            specialengineer.variants[specialengineervariants + 7] = specialtreebotfruitvariant;
+            specialengineer.variants[specialengineervariants + 7] = specialtreebotflowervariant;
             
             // Both Mage primaries are left out, so 6 are added.
             int primarymagevariants = primarymage.variants.Length;
@@ -410,7 +410,7 @@ namespace DraviTec
             specialmage.variants[specialmagevariants + 5] = specialengineerwalkervariant;
             specialmage.variants[specialmagevariants + 6] = specialmercenaryevisvariant;
             specialmage.variants[specialmagevariants + 7] = specialmercenaryevisprojvariant;
-            specialmage.variants[specialmagevariants + 8] = specialtreebotfruitvariant;
+            specialmage.variants[specialmagevariants + 8] = specialtreebotflowervariant;
             
             // Every character that takes the full set of borrowed primaries gets the same eight in
             // the same order. Only characters whose own primaries are in that set get fewer.
@@ -459,7 +459,7 @@ namespace DraviTec
             specialmercenary.variants[specialmercenaryvariants + 3] = specialhuntresssnipevariant;
             specialmercenary.variants[specialmercenaryvariants + 4] = specialengineerturretvariant;
             specialmercenary.variants[specialmercenaryvariants + 5] = specialengineerwalkervariant;
-            specialmercenary.variants[specialmercenaryvariants + 6] = specialtreebotfruitvariant;
+            specialmercenary.variants[specialmercenaryvariants + 6] = specialtreebotflowervariant;
 
             // The Treebot syringe is skipped, so 7 primaries are added.
             int primarytreebotvariants = primarytreebot.variants.Length;
@@ -556,7 +556,7 @@ namespace DraviTec
             specialloader.variants[specialloadervariants + 6] = specialmageflamevariant;
             specialloader.variants[specialloadervariants + 7] = specialmercenaryevisvariant;
             specialloader.variants[specialloadervariants + 8] = specialmercenaryevisprojvariant;
-            specialloader.variants[specialloadervariants + 9] = specialtreebotfruitvariant;
+            specialloader.variants[specialloadervariants + 9] = specialtreebotflowervariant;
             
             // Croco primaries get the full eight. The Croco slash is not handed to any other
             // character.
@@ -606,7 +606,7 @@ namespace DraviTec
             specialcroco.variants[specialcrocovariants + 5] = specialengineerwalkervariant;
             specialcroco.variants[specialcrocovariants + 6] = specialmercenaryevisvariant;
             specialcroco.variants[specialcrocovariants + 7] = specialmercenaryevisprojvariant;
-            specialcroco.variants[specialcrocovariants + 8] = specialtreebotfruitvariant;
+            specialcroco.variants[specialcrocovariants + 8] = specialtreebotflowervariant;
         }
     }
 }
